@@ -20,7 +20,7 @@ namespace RuleList
         public object VisitedBy(DecimalRuleType rule)
         {
             List<string> settings = this.DescribeNumerical(rule);
-            foreach (SumFieldType sum in rule.Sum ?? new List<SumFieldType>())
+            foreach (SumFieldType sum in rule.Sum)
             {
                 settings.Add("sum " + string.Join(" ", sum.Field.ConvertAll(operand => (operand.Negate ? "-" : "+") + operand.CaseNumber)));
             }
@@ -30,7 +30,7 @@ namespace RuleList
         public object Visited(ChoiceRuleType rule)
         {
             string groups = "";
-            foreach (FieldCollectionType group in rule.OneOfTheseHaveToBeCheckIfChecked ?? new List<FieldCollectionType>())
+            foreach (FieldCollectionType group in rule.OneOfTheseHaveToBeCheckIfChecked)
             {
                 groups += " (" + string.Join(", ", group.Field.ConvertAll(field => field.CaseNumber)) + ")";
             }
