@@ -201,7 +201,7 @@ namespace Pelvolin.EcdfRules
     {
     	protected override object GetVisitResult(Lanneza.EcdfRules.IRuleVisitor ruleVisitor)
     	{
-    		return (object)ruleVisitor.VisitedBy(this);
+    		return ruleVisitor.VisitedBy(this);
     	}
     }
 
@@ -217,7 +217,7 @@ namespace Pelvolin.EcdfRules
 
     	protected override object GetVisitResult(Lanneza.EcdfRules.IRuleVisitor ruleVisitor)
     	{
-    		return (object)ruleVisitor.VisitedBy(this);
+    		return ruleVisitor.VisitedBy(this);
     	}
     	
      	 /// <remarks/>
@@ -254,7 +254,7 @@ namespace Pelvolin.EcdfRules
 
         protected override object GetVisitResult(Lanneza.EcdfRules.IRuleVisitor ruleVisitor)
     	{
-    		return (object)ruleVisitor.VisitedBy(this);
+    		return ruleVisitor.VisitedBy(this);
     	}
     	
         public int MaxLengthValue {
@@ -293,7 +293,7 @@ namespace Pelvolin.EcdfRules
         
     	protected override object GetVisitResult(Lanneza.EcdfRules.IRuleVisitor ruleVisitor)
     	{
-    		return (object)ruleVisitor.Visited(this);
+    		return ruleVisitor.Visited(this);
     	}
     	
         /// <remarks/>
